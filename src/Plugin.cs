@@ -14,7 +14,7 @@ namespace BongLantern
 	[BepInDependency(Jotunn.Main.ModGuid)]
     internal partial class BongLantern : BaseUnityPlugin
     {
-		
+		private AssetBundle bong;
 
 		public const string PluginGUID = "com.modmaker.bong";
 		public const string PluginName = "Bong Lantern";
